@@ -1,0 +1,9 @@
+namespace CRQUERYENGINE
+{
+    /// <summary>Définition de classe pour QEValueTypeEnum</summary>
+    public enum QEValueTypeEnum
+    {
+        qeNumber,
+        qeString
+    }
+}
