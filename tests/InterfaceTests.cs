@@ -7,8 +7,8 @@ namespace CRQUERYENGINE.Tests
     using static CRQUERYENGINE.QEChangeTypeEnum;
     using static CRQUERYENGINE.QEValueTypeEnum;
 
-    /// <summary>Définition de classe pour JobTests: each job called through the interfaces, on the stand-in engine.</summary>
-    public class JobTests
+    /// <summary>Définition de classe pour InterfaceTests: each interface called on the stand-in engine.</summary>
+    public class InterfaceTests
     {
         private static readonly Connection Sales = new Connection("Sales");
 
